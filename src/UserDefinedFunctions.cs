@@ -18,7 +18,7 @@ public class UserDefinedFunctions
             return x + y;
         }
 
-        [Microsoft.SqlServer.Server.SqlFunction(IsDeterministic = true, IsPrecise = true)]
+        [Microsoft.SqlServer.Server.SqlFunction(IsDeterministic = false, IsPrecise = true)]
         public static double MyAdder(double x, double y)
         {
             Random rnd = new Random();
