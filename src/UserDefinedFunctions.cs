@@ -11,7 +11,7 @@ public class UserDefinedFunctions
         }
 
         [Microsoft.SqlServer.Server.SqlFunction]
-        public static System.Data.SqlTypes.SqlInt32 UseSQLTypes(SqlInt32 x, SqlInt32 y)
+        public static SqlInt32 UseSQLTypes(SqlInt32 x, SqlInt32 y)
         {
             // SqlInt32 addition returns Null when either argument is NULL and throws
             // OverflowException on overflow.
